@@ -2,6 +2,7 @@ namespace TarjetaAdquisicionPic
 {
     using System;
     using System.Collections;
+    using System.Configuration;
     using System.IO.Ports;
     using System.Net;
     using System.Net.Sockets;
@@ -424,7 +425,7 @@ namespace TarjetaAdquisicionPic
             if (this.ipFija) {
                 ip = this.ipPic[0] + "." + this.ipPic[1] + "." + this.ipPic[2] + "." + this.ipPic[3];
             } else {
-                ip = "192.168.2.254";
+                ip = ConfigurationManager.AppSettings["IpPic"];
             }
             // The local port and the remote port are both fixed at 16000, so only one instance can
             // bind per machine.
