@@ -227,10 +227,10 @@ namespace TarjetaAdquisicionPic
                     return;
                 case 1:
                     try {
-                        // Interrupt only takes effect at a wait, sleep or join. Closing the client
-                        // is what makes the blocking Receive throw and ends the thread loop.
+                        // Abort ends the blocking Receive through the ThreadAbortException catch
+                        // of start_Cliente, so a normal stop shows no error.
                         if (this.ThreadCliente.IsAlive) {
-                            this.ThreadCliente.Interrupt();
+                            this.ThreadCliente.Abort();
                             this.cliente.Close();
                             return;
                         }
