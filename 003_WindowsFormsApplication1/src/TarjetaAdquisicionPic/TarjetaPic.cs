@@ -372,6 +372,8 @@ namespace TarjetaAdquisicionPic
                 switch (this.medioTrasmision) {
                     case 0:
                         this.sp.Write(trama, 0, trama.Length);
+                        this.sp.DataReceived -= new SerialDataReceivedEventHandler(this.recepcion_rs232);
+                        this.sp.DataReceived += new SerialDataReceivedEventHandler(this.recepcion_rs232);
                         break;
 
                     case 1:
@@ -406,6 +408,8 @@ namespace TarjetaAdquisicionPic
                     switch (this.medioTrasmision) {
                         case 0:
                             this.sp.Write(trama, 0, trama.Length);
+                            this.sp.DataReceived -= new SerialDataReceivedEventHandler(this.recepcion_rs232);
+                            this.sp.DataReceived += new SerialDataReceivedEventHandler(this.recepcion_rs232);
                             break;
 
                         case 1:
