@@ -573,8 +573,8 @@ namespace WindowsFormsApplication1
         private void BotonEco_Click(object sender, EventArgs e)
         {
 
-            DAQ.enviarEcho();
             DAQ.EventoRespuestaEco += new TarjetaPic.manejadorEventoRespuestaEco(manejadorEventoEcho);
+            DAQ.enviarEcho();
 
         }
 
@@ -604,6 +604,11 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void PA0_Click(object sender, EventArgs e)
         {
+            // Response handlers are attached on each click. They are detached by
+            // DAQ_EventoRespuestaWriteOne or DAQ_EventoRespuestaNoWriteOne when an answer arrives.
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PA0.Text == "OFF")
             {
                 DAQ.setSalida(0, true);
@@ -612,11 +617,6 @@ namespace WindowsFormsApplication1
             {
                 DAQ.setSalida(0, false);
             }
-          
-            // Response handlers are attached on each click. They are detached by
-            // DAQ_EventoRespuestaWriteOne or DAQ_EventoRespuestaNoWriteOne when an answer arrives.
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
 
             // Must run after setSalida, which reads the old text.
             cambio(PA0);
@@ -625,6 +625,9 @@ namespace WindowsFormsApplication1
 
         private void PA1_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PA1.Text == "OFF")
             {
                 DAQ.setSalida(1, true);
@@ -636,15 +639,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
-
             cambio(PA1);
             
         }
 
         private void PA2_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne); 
+
             if (this.PA2.Text == "OFF")
             {
                 DAQ.setSalida(2, true);
@@ -657,14 +660,14 @@ namespace WindowsFormsApplication1
 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne); 
-
             cambio(PA2);
         }
 
         private void PA3_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);  
+
             if (this.PA3.Text == "OFF")
             {
                 DAQ.setSalida(3, true);
@@ -677,14 +680,15 @@ namespace WindowsFormsApplication1
 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);  
             cambio(PA3);
 
         }
 
         private void PA4_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PA4.Text == "OFF")
             {
                 DAQ.setSalida(4, true);
@@ -696,15 +700,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
-
             cambio(PA4);
 
         }
 
         private void PA5_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PA5.Text == "OFF")
             {
                 DAQ.setSalida(5, true);
@@ -716,9 +720,6 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
-
             cambio(PA5);
 
         }
@@ -728,6 +729,9 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void PE0_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PE0.Text == "OFF")
             {
                 DAQ.setSalida(8, true);
@@ -739,14 +743,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PE0);
 
         }
 
         private void PE1_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PE1.Text == "OFF")
             {
                 DAQ.setSalida(9, true);
@@ -758,15 +763,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
-
             cambio(PE1);
 
         }
 
         private void PE2_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PE2.Text == "OFF")
             {
                 // STOP equals 10, the index of PE2.
@@ -779,15 +784,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
-
             cambio(PE2);
 
         }
 
         private void PE3_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PE3.Text == "OFF")
             {
                 DAQ.setSalida(11, true);
@@ -799,15 +804,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
-
             cambio(PE3);
 
         }
 
         private void PE4_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PE4.Text == "OFF")
             {
                 DAQ.setSalida(12, true);
@@ -819,15 +824,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
-
             cambio(PE4);
 
         }
 
         private void PE5_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PE5.Text == "OFF")
             {
                 DAQ.setSalida(13, true);
@@ -839,15 +844,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
-
             cambio(PE5);
 
         }
 
         private void PE6_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PE6.Text == "OFF")
             {
                 DAQ.setSalida(14, true);
@@ -859,15 +864,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
-
             cambio(PE6);
 
         }
 
         private void PE7_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PE7.Text == "OFF")
             {
                 DAQ.setSalida(15, true);
@@ -879,9 +884,6 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
-
             cambio(PE7);
 
         }
@@ -891,6 +893,9 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void PH0_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PH0.Text == "OFF")
             {
                 DAQ.setSalida(16, true);
@@ -902,14 +907,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PH0);
 
         }
 
         private void PH1_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PH1.Text == "OFF")
             {
                 DAQ.setSalida(17, true);
@@ -921,14 +927,15 @@ namespace WindowsFormsApplication1
                
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PH1);
 
         }
 
         private void PH2_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PH2.Text == "OFF")
             {
                 DAQ.setSalida(18, true);
@@ -940,14 +947,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PH2);
 
         }
 
         private void PH3_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PH3.Text == "OFF")
             {
                 DAQ.setSalida(19, true);
@@ -959,14 +967,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PH3);
 
         }
 
         private void PH4_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PH4.Text == "OFF")
             {
                 DAQ.setSalida(20, true);
@@ -978,14 +987,15 @@ namespace WindowsFormsApplication1
                
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PH4);
 
         }
 
         private void PH5_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PH5.Text == "OFF")
             {
                 DAQ.setSalida(21, true);
@@ -997,14 +1007,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PH5);
 
         }
 
         private void PH6_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PH6.Text == "OFF")
             {
                 DAQ.setSalida(22, true);
@@ -1016,14 +1027,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PH6);
 
         }
 
         private void PH7_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PH7.Text == "OFF")
             {
                 DAQ.setSalida(23, true);
@@ -1035,8 +1047,6 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PH7);
 
         }
@@ -1046,6 +1056,9 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void PJ0_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PJ0.Text == "OFF")
             {
                 DAQ.setSalida(24, true);
@@ -1057,14 +1070,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PJ0);
 
         }
 
         private void PJ1_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PJ1.Text == "OFF")
             {
                 DAQ.setSalida(25, true);
@@ -1076,14 +1090,15 @@ namespace WindowsFormsApplication1
 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PJ1);
 
         }
 
         private void PJ2_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PJ2.Text == "OFF")
             {
                 DAQ.setSalida(26, true);
@@ -1095,14 +1110,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PJ2);
 
         }
 
         private void PJ3_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PJ3.Text == "OFF")
             {
                 DAQ.setSalida(27, true);
@@ -1114,14 +1130,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PJ3);
 
         }
 
         private void PJ4_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PJ4.Text == "OFF")
             {
                 DAQ.setSalida(28, true);
@@ -1133,14 +1150,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PJ4);
 
         }
 
         private void PJ5_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PJ5.Text == "OFF")
             {
                 DAQ.setSalida(29, true);
@@ -1152,14 +1170,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PJ5);
 
         }
 
         private void PJ6_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PJ6.Text == "OFF")
             {
                 DAQ.setSalida(30, true);
@@ -1171,14 +1190,15 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PJ6);
 
         }
 
         private void PJ7_Click(object sender, EventArgs e)
         {
+            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
+            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
+
             if (this.PJ7.Text == "OFF")
             {
                 DAQ.setSalida(31, true);
@@ -1190,8 +1210,6 @@ namespace WindowsFormsApplication1
                 
             }
 
-            DAQ.EventoRespuestaWriteOne += new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
-            DAQ.EventoRespuestaNoWriteOne += new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
             cambio(PJ7);
         }
 
@@ -1259,10 +1277,16 @@ namespace WindowsFormsApplication1
             {
                 this.DAQ.EventoRespuestaWriteOne -= new TarjetaPic.manejadorEventoRespuestaWriteOne(DAQ_EventoRespuestaWriteOne);
                 this.DAQ.EventoRespuestaNoWriteOne -= new TarjetaPic.manejadorEventoRespuestaNoWriteOne(DAQ_EventoRespuestaNoWriteOne);
-                // Only this path lets cambio flip a button again.
-                flag_Write = true;
+                // Only this path lets cambio flip a button again. Invoke runs it on the form's
+                // thread, after the click handler and its cambio.
+                this.Invoke(new EventHandler(PermitirWriteOne));
             }
 
+        }
+
+        private void PermitirWriteOne(object sender, EventArgs e)
+        {
+            flag_Write = true;
         }
 
         #endregion
