@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
@@ -66,6 +68,13 @@ namespace WindowsFormsApplication1.Tests
                 ventana.Conectar();
                 ventana.Pulsar("BotonEco");
                 Assert.True(Ventana.Esperar(() => ventana.Control<TextBox>("textbox_eco").Text == "ACK_ECHO"));
+
+                // Establecer Modo again disconnects the board it replaces.
+                hilo = (Thread)Ventana.Campo(ventana.form.DAQ, "ThreadCliente");
+                ventana.Pulsar("BotonEstablecerModo");
+                Assert.True(hilo.Join(2000));
+                Assert.Equal("Conectar PIC", ventana.Control<Button>("ConectarPic").Text);
+                Assert.All(grupos, g => Assert.False(ventana.Control<GroupBox>(g).Enabled));
             }
         }
 
@@ -98,6 +107,11 @@ namespace WindowsFormsApplication1.Tests
                 ventana.Control<ComboBox>("muestreo").SelectedIndex = -1;
                 Assert.Equal("Valor de Muestreo fuera de rango, valores 1-4", Ventana.Mensaje(() => ventana.Pulsar("radioEvent")));
                 Assert.Null(placa.Linea("MODO EVENT muestreo 0", 500));
+
+                ventana.Control<ComboBox>("muestreo").SelectedIndex = 0;
+                ventana.Control<TextBox>("umbral").Text = "";
+                Assert.Equal("Valores de Umbral o Keep Alive incorrectos", Ventana.Mensaje(() => ventana.Pulsar("radioPolling")));
+                Assert.Null(placa.Linea("MODO POLLING muestreo 1", 500));
             }
         }
 
@@ -107,10 +121,11 @@ namespace WindowsFormsApplication1.Tests
             using (var placa = new Placa(false, 5, 1, 0, 0, 0, 0, 0, 128))
             using (var ventana = new Ventana())
             {
+                ventana.Control<TextBox>("identPIC").Text = "8";
                 ventana.EstablecerRed(true);
                 ventana.Conectar();
                 ventana.Pulsar("ActualizarEstado");
-                Assert.NotNull(placa.Linea("[red] READ_IN"));
+                Assert.NotNull(placa.Linea("[red] READ_IN pic 8 pc 5"));
 
                 string linea = @"\n\d\d/\d\d/\d{4}  \d\d:\d\d:\d\d   00000101 00000001 00000000 00000000 00000000 00000000 00000000 10000000  1";
                 Assert.True(Ventana.Esperar(() => Regex.IsMatch(ventana.Control<RichTextBox>("log").Text, linea)));
@@ -142,6 +157,33 @@ namespace WindowsFormsApplication1.Tests
                 ventana.Pulsar("PE2");
                 Assert.NotNull(placa.Linea("[red] WRITE_IN_ONE salida 10 estado 0"));
                 Assert.Equal("OFF", ventana.Control<Button>("PE2").Text);
+            }
+        }
+
+        [Fact]
+        public void Salida_RechazadaVuelveAtrasYPermiteOtra()
+        {
+            // The board answers the write with NO_ACK_WRITE_ONE.
+            var placa = new UdpClient();
+            placa.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+            placa.Client.Bind(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 16000));
+            placa.Client.ReceiveTimeout = 5000;
+            using (placa)
+            using (var ventana = new Ventana())
+            {
+                ventana.EstablecerRed(true);
+                ventana.Conectar();
+                ventana.Pulsar("PE2");
+                Assert.Equal("ON", ventana.Control<Button>("PE2").Text);
+                var origen = new IPEndPoint(IPAddress.Any, 0);
+                byte[] trama = placa.Receive(ref origen);
+                placa.Send(new byte[] { trama[1], trama[0], 14, TarjetaPic.NO_ACK_WRITE_ONE, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1 }, 14, origen);
+
+                Assert.True(Ventana.Esperar(() => ventana.form.flag_Write));
+                Assert.Equal("OFF", ventana.Control<Button>("PE2").Text);
+                Assert.Equal(Color.Red, ventana.Control<Button>("PE2").BackColor);
+                ventana.Pulsar("PA1");
+                Assert.Equal("ON", ventana.Control<Button>("PA1").Text);
             }
         }
 

@@ -67,6 +67,7 @@ namespace WindowsFormsApplication1.Tests
             using (var placa = new Placa(true, 0, 0, 0, 0, 0, 0, 0, 0))
             using (var ventana = new Ventana())
             {
+                Assert.Equal("Medio no establecido", Ventana.Mensaje(() => ventana.Pulsar("button1")));
                 EstablecerSerie(ventana, placa.PuertoPc, "12345");
                 Assert.Equal("Error al intentar establecer medio", Ventana.Mensaje(() => ventana.Pulsar("button1")));
                 Assert.Null(placa.Linea("CONFIGURACION", 500));

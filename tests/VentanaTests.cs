@@ -62,6 +62,12 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal("Selecciona el Puerto COM para la configuración de la Placa",
                     Ventana.Mensaje(() => ventana.Pulsar("BotonEstablecerModo")));
                 Assert.Null(ventana.form.DAQ);
+
+                ventana.Control<ComboBox>("ConfigPuertos").Text = "COM1";
+                ventana.Pulsar("ModoSerie");
+                Assert.Equal("Selecciona la velocidad para la configuración de la Placa",
+                    Ventana.Mensaje(() => ventana.Pulsar("BotonEstablecerModo")));
+                Assert.Null(ventana.form.DAQ);
             }
         }
     }

@@ -105,7 +105,7 @@ namespace PlacaPic
                         codigo = 0x01;
                         break;
                     case 0x02:
-                        Console.WriteLine(texto + "READ_IN -> SEND_IN" + bits(entradas));
+                        Console.WriteLine(texto + "READ_IN pic " + trama[0] + " pc " + trama[1] + " -> SEND_IN" + bits(entradas));
                         Array.Copy(entradas, datos, 8);
                         codigo = 0x03;
                         break;

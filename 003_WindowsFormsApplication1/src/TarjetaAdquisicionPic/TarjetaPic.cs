@@ -142,6 +142,7 @@ namespace TarjetaAdquisicionPic
                         MessageBox.Show("El puerto Serie que intenta utilizar se encuentra abierto");
                     }
                 } catch {
+                    this.sp.Close();
                     MessageBox.Show("Error al intentar establecer medio");
                 }
             }
@@ -194,6 +195,8 @@ namespace TarjetaAdquisicionPic
 
                             } catch {
                                 MessageBox.Show("Error en la apertura del Puerto COM", "Información", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                // The caller must not take the board as connected.
+                                throw;
                             }
                         }
                         break;
@@ -202,7 +205,14 @@ namespace TarjetaAdquisicionPic
                         try {
                             ThreadStart objDetCliente = new ThreadStart(this.start_Cliente);
                             this.ThreadCliente = new Thread(objDetCliente);
+                            // A background thread does not keep the process alive once the window closes.
+                            this.ThreadCliente.IsBackground = true;
                             this.ThreadCliente.Start();
+                            // The client is created and connected on the receive thread; wait for it
+                            // so that a request sent right after Conectar finds it.
+                            while (this.ThreadCliente.IsAlive && (this.cliente == null || this.cliente.Client == null || !this.cliente.Client.Connected)) {
+                                Thread.Sleep(1);
+                            }
                         } catch {
                             MessageBox.Show("Error al iniciar el cliente", "Información", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
@@ -282,8 +292,6 @@ namespace TarjetaAdquisicionPic
                         return;
 
                     case 1:
-                        // Send throws, rather than returning 0, if Conectar has not created the
-                        // client yet on the receive thread.
                         int num = this.cliente.Send(trama, trama.Length);
                         if (num == 0) {
                             MessageBox.Show("El mensaje no ha podido ser enviado.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -326,8 +334,7 @@ namespace TarjetaAdquisicionPic
                 byte[] trama;
 
 
-                // This read frame uses fixed address bytes 1,1 instead of idPic and idPc.
-                trama = new byte[] { 1, 1, 1, 2, 0, 0, 0, 0, 0, 0, 0, 0 };
+                trama = new byte[] { this.idPic, this.idPc, 1, 2, 0, 0, 0, 0, 0, 0, 0, 0 };
                 switch (this.medioTrasmision) {
                     case 0:
                         this.sp.Write(trama, 0, trama.Length);
@@ -431,10 +438,10 @@ namespace TarjetaAdquisicionPic
             } else {
                 ip = ConfigurationManager.AppSettings["IpPic"];
             }
-            // The local port and the remote port are both fixed at 16000, so only one instance can
-            // bind per machine.
-            this.cliente = new UdpClient(0x3e80);
             try {
+                // The local port and the remote port are both fixed at 16000, so only one instance
+                // can bind per machine.
+                this.cliente = new UdpClient(0x3e80);
 
                 // Connect filters Receive to datagrams from this IP and port only.
                 this.cliente.Connect(ip, 0x3e80);
@@ -499,8 +506,8 @@ namespace TarjetaAdquisicionPic
             // calls return silently until Desconectar.
             this.waitRecepcion = false;
 
-            // The last two bytes of the frame hold the channel sequence, low byte at 12 and high
-            // byte at 13. For example data[12]=0x34 and data[13]=0x12 give canal_actual 0x1234
+            // The last two bytes of the frame hold the channel sequence, high byte at 12 and low
+            // byte at 13. For example data[12]=0x12 and data[13]=0x34 give canal_actual 0x1234
             // (4660).
             d_canal[0] = data[13];
             d_canal[1] = data[12];

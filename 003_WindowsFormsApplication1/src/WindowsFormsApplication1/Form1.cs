@@ -194,6 +194,7 @@ namespace WindowsFormsApplication1
         #endregion
 
         public bool flag_Write = true;      // bandera que indica si se puede enviar un ONE_WRITE
+        private Button botonWrite;          // boton cambiado por el ultimo ONE_WRITE
         public bool flag_CambioEntrada = true; //bandera que te indica la recepcion de un evento
         public bool flag_ActualizarEstado = false; //bandera que indica si se ha actualizado un estado
         /// <summary>
@@ -241,9 +242,8 @@ namespace WindowsFormsApplication1
 
             //Introducimos las posibles velocidades
             ConfiguracionBps.Items.Clear();
-            // These strings are parsed with Convert.ToInt32 in botonEstablecerModo_Click. The box
-            // text is editable, so the placeholder "Bits Por Segundos" or any typed non-number
-            // throws FormatException there.
+            // These strings are parsed in botonEstablecerModo_Click. The box text is editable; the
+            // placeholder "Bits Por Segundos" or a typed non-number asks for a speed there.
             ConfiguracionBps.Items.Add("9600");
             ConfiguracionBps.Items.Add("14400");
             ConfiguracionBps.Items.Add("19200");
@@ -362,51 +362,71 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void radioEvent_Click(object sender, EventArgs e)
         {
-
-            // Convert throws if umbral is not a whole number from 0 to 255 or keepalive is not an
-            // int. Nothing here catches it, and no mode is sent.
-            byte umb = System.Convert.ToByte(this.umbral.Text);
-            // SelectedIndex 0..3 becomes 1..4, the same codes temporizador gives for the four
-            // labels. With no item selected this sends 0.
-            int muest = (this.muestreo.SelectedIndex + 1);
-            int keep = System.Convert.ToInt32(this.keepalive.Text);
-
-            if (this.radioEvent.Checked == true)
+            try
             {
-                this.radioPolling.Enabled = false;
-            }
+                // Convert throws if umbral is not a whole number from 0 to 255 or keepalive is not
+                // an int, and EstablecerModo if keepalive is over 255. Then no mode is sent.
+                byte umb = System.Convert.ToByte(this.umbral.Text);
+                // SelectedIndex 0..3 becomes 1..4, the same codes temporizador gives for the four
+                // labels. With no item selected this sends 0.
+                int muest = (this.muestreo.SelectedIndex + 1);
+                int keep = System.Convert.ToInt32(this.keepalive.Text);
 
-            this.DAQ.EstablecerModo(EVENT, umb, muest, keep);
+                if (this.radioEvent.Checked == true)
+                {
+                    this.radioPolling.Enabled = false;
+                }
+
+                this.DAQ.EstablecerModo(EVENT, umb, muest, keep);
+            }
+            catch
+            {
+                MessageBox.Show("Valores de Umbral o Keep Alive incorrectos", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void radioPolling_Click(object sender, EventArgs e)
         {
-            byte umb = System.Convert.ToByte(this.umbral.Text);
-            int muest = (this.muestreo.SelectedIndex + 1);
-            int keep = System.Convert.ToInt32(this.keepalive.Text);
-
-            if (this.radioPolling.Checked == true)
+            try
             {
-                this.radioEvent.Enabled = false;
-            }
+                byte umb = System.Convert.ToByte(this.umbral.Text);
+                int muest = (this.muestreo.SelectedIndex + 1);
+                int keep = System.Convert.ToInt32(this.keepalive.Text);
 
-            this.DAQ.EstablecerModo(POLLING, umb, muest, keep);
+                if (this.radioPolling.Checked == true)
+                {
+                    this.radioEvent.Enabled = false;
+                }
+
+                this.DAQ.EstablecerModo(POLLING, umb, muest, keep);
+            }
+            catch
+            {
+                MessageBox.Show("Valores de Umbral o Keep Alive incorrectos", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void radioStop_Click(object sender, EventArgs e)
         {
-            byte umb = System.Convert.ToByte(this.umbral.Text);
-            int muest = (this.muestreo.SelectedIndex + 1);
-            int keep = System.Convert.ToInt32(this.keepalive.Text);
-
-            // Both mode buttons are enabled again before the STOP command is sent.
-            if (this.radioStop.Checked == true)
+            try
             {
-                this.radioPolling.Enabled = true;
-                this.radioEvent.Enabled = true;
-            }
+                byte umb = System.Convert.ToByte(this.umbral.Text);
+                int muest = (this.muestreo.SelectedIndex + 1);
+                int keep = System.Convert.ToInt32(this.keepalive.Text);
 
-            this.DAQ.EstablecerModo(STOP, umb, muest, keep);
+                // Both mode buttons are enabled again before the STOP command is sent.
+                if (this.radioStop.Checked == true)
+                {
+                    this.radioPolling.Enabled = true;
+                    this.radioEvent.Enabled = true;
+                }
+
+                this.DAQ.EstablecerModo(STOP, umb, muest, keep);
+            }
+            catch
+            {
+                MessageBox.Show("Valores de Umbral o Keep Alive incorrectos", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
 
@@ -441,6 +461,11 @@ namespace WindowsFormsApplication1
             // TarjetaPic too.
             if (ConfigPuertos.Text != "Puerto COM")
             {
+                // A connected board is disconnected before it is replaced.
+                if (this.ConectarPic.Text == "Desconectar PIC")
+                {
+                    ConectarPic_Click(sender, e);
+                }
 
                 // If neither Red nor Serie is checked, DAQ is left as it was, which is null on
                 // first use.
@@ -493,8 +518,12 @@ namespace WindowsFormsApplication1
                         ident_pic = 0;
                     }
 
-                    // The placeholder text or a typed non-number throws FormatException here.
-                    int velocidad = System.Convert.ToInt32(ConfiguracionBps.Text);
+                    int velocidad;
+                    if (!int.TryParse(ConfiguracionBps.Text, out velocidad))
+                    {
+                        MessageBox.Show("Selecciona la velocidad para la configuración de la Placa", "Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     //Instanciar la tarjeta
                     DAQ = new TarjetaPic(ConfigPuertos.Text, velocidad, ident_pic, ID_PC);
@@ -573,6 +602,7 @@ namespace WindowsFormsApplication1
         private void BotonEco_Click(object sender, EventArgs e)
         {
 
+            DAQ.EventoRespuestaEco -= new TarjetaPic.manejadorEventoRespuestaEco(manejadorEventoEcho);
             DAQ.EventoRespuestaEco += new TarjetaPic.manejadorEventoRespuestaEco(manejadorEventoEcho);
             DAQ.enviarEcho();
 
@@ -1220,8 +1250,9 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Flips text and colour only when no write is pending, then marks one as pending.
-        /// flag_Write is set back only by a positive WriteOne answer. While it is false, clicks
-        /// still send the command but the button face does not change.
+        /// flag_Write is set back by the WriteOne answer, or by a refusal, which turns botonWrite
+        /// back. While it is false, clicks still send the command but the button face does not
+        /// change.
         /// </summary>
         private void cambio(Button boton)
         {
@@ -1229,6 +1260,7 @@ namespace WindowsFormsApplication1
             if (flag_Write)
             {
                 flag_Write = false;
+                botonWrite = boton;
                 if (boton.Text == "OFF")
                 {
                     boton.BackColor = Color.GreenYellow;
@@ -1248,7 +1280,8 @@ namespace WindowsFormsApplication1
         #region *** seguimiento de las ordenes durante la actividad de la tarjeta
 
         /// <summary>
-        /// A refusal logs a message and detaches both handlers, but leaves flag_Write false.
+        /// A refusal logs a message, detaches both handlers, turns the button back and lets writes
+        /// go on.
         /// </summary>
         private void DAQ_EventoRespuestaNoWriteOne(bool flag_NoWriteOne)
         {
@@ -1265,6 +1298,9 @@ namespace WindowsFormsApplication1
         private void MostrarNoWriteOne(object sender, EventArgs e)
         {
             this.log.AppendText("\nEl envio de cambio de estado de puertas no ha sido satisfactorio.\n");        
+            flag_Write = true;
+            cambio(botonWrite);
+            flag_Write = true;
         }
 
         private void DAQ_EventoRespuestaWriteOne(bool flag)
@@ -1416,11 +1452,18 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Needs DAQ built by Establecer Modo first; there is no catch here.
+        /// Needs DAQ built by Establecer Modo first.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            this.DAQ.EstablecerMedio();
+            try
+            {
+                this.DAQ.EstablecerMedio();
+            }
+            catch
+            {
+                MessageBox.Show("Medio no establecido", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
     }
