@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Configuration;
 using System.Text;
 using System.IO.Ports;
 using System.Windows.Forms;
@@ -265,13 +267,12 @@ namespace TarjetaAdquisicionPic
 
                         case RED:
                             /*Medio de Trasmisión por la Red Interna*/
-                            trama[3] = PortEthernet;
+                            trama[2] = PortEthernet;
                             /*Dirreción IP fija del PC*/
                             if (this.ipFija == true)
                             {
-                                // Eight IP bytes are copied into indices 3-10. This overwrites the
-                                // PortEthernet code just stored in byte 3, and it requires ipPic
-                                // to hold at least 8 bytes.
+                                // Eight IP bytes are copied into indices 3-10, after the
+                                // PortEthernet code in byte 2. ipPic must hold at least 8 bytes.
                                 for (int i = 0; i < 8; i++)
                                 {
                                     trama[i + 3] = this.ipPic[i];
@@ -306,6 +307,7 @@ namespace TarjetaAdquisicionPic
             {
                 // Every failure is rethrown as this generic message, including the baud-rate error
                 // and port-open errors. The original exception is not kept.
+                sp.Close();
                 throw new Exception("Error al intentar establecer medio");
             }
             
@@ -351,6 +353,7 @@ namespace TarjetaAdquisicionPic
                 case SERIE:
                     /*Abrimos el puerto en la velocidad introducida en constructor*/
                     this.sp = new SerialPort(puertoCom, velocidadBps);
+                    this.sp.DataReceived += new SerialDataReceivedEventHandler(recepcion_rs232);
                     if (this.sp.IsOpen == false)
                     {
                         try
@@ -362,9 +365,10 @@ namespace TarjetaAdquisicionPic
                         }
                         catch
                         {
-                            // Open failures are only shown to the user. Later sends on this port
-                            // will then throw because it is closed.
+                            // Open failures are shown to the user and passed on, so the caller
+                            // does not take the board as connected.
                             MessageBox.Show("Error en la apertura del Puerto COM", "Información",MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            throw;
                         }
                     }
 
@@ -375,7 +379,14 @@ namespace TarjetaAdquisicionPic
                     try
                     {
                         ThreadCliente = new Thread(new ThreadStart(start_Cliente));
+                        ThreadCliente.IsBackground = true;
                         ThreadCliente.Start();
+                        // cliente is created and connected on that thread; wait for it so that a
+                        // send made right after Conectar finds it.
+                        while (ThreadCliente.IsAlive && (cliente == null || cliente.Client == null || !cliente.Client.Connected))
+                        {
+                            Thread.Sleep(1);
+                        }
 
                     }
                     catch
@@ -416,10 +427,9 @@ namespace TarjetaAdquisicionPic
                         // Otherwise this throws, and the error ends up in the message box below.
                         if (this.ThreadCliente.IsAlive == true)
                         {
-                            ThreadCliente.Interrupt();
-                            // Closing the socket is what unblocks the Receive call in
-                            // start_Cliente, because Interrupt alone does not wake a blocked
-                            // socket read.
+                            // Abort ends the blocking Receive through the ThreadAbortException
+                            // catch of start_Cliente, so a normal stop shows no error.
+                            ThreadCliente.Abort();
                             this.cliente.Close();
                         }
                         else if (this.ThreadCliente.IsAlive == false)
@@ -504,8 +514,6 @@ namespace TarjetaAdquisicionPic
                     sp.Write(trama, 0, trama.Length);
                     break;
                 case RED:
-                    // cliente exists only after start_Cliente has created it on its own thread. A
-                    // send made right after Conectar can find it null.
                     int bytes_enviados = cliente.Send(trama, trama.Length);
                     if (bytes_enviados == 0)
                     {
@@ -548,7 +556,7 @@ namespace TarjetaAdquisicionPic
         private void enviarRead()
         {
             /*Trama de 12 bytes de tamaño fijo Capa de enlace*/
-            byte[] trama = { 0x01,/*ID PIC*/ID_PC,/*ID_PC*/0x01, 0x02, 0x00, 0x00, 0x00, 0x00, 0x00,0x00 ,0x00, 0x00 }; 
+            byte[] trama = { this.idPic,/*ID PIC*/this.idPc,/*ID_PC*/LENG, READ_IN, 0x00, 0x00, 0x00, 0x00, 0x00,0x00 ,0x00, 0x00 }; 
             
             switch (this.medioTrasmision )
             {
@@ -609,9 +617,8 @@ namespace TarjetaAdquisicionPic
 
         private void envirWriteOne(int num_puerta)
         {
-            if (num_puerta >= 0x00 && num_puerta <= 0x20)
-                if (num_puerta != 0x06 || num_puerta != 0x07)
-                    throw new Exception("El valor de numero de puerta no es correcto, ver ayuda");
+            if (num_puerta < 0x00 || num_puerta >= 0x20 || num_puerta == 0x06 || num_puerta == 0x07)
+                throw new Exception("El valor de numero de puerta no es correcto, ver ayuda");
             /*Variable de 32 bytes de datos de la trama*/
             Boolean[] datos = new bool[32];
             byte[] trama = new byte[LENG];
@@ -629,7 +636,7 @@ namespace TarjetaAdquisicionPic
             /*Establecer la puerta elejida por el usuario*/
             datos[num_puerta] = true;
             /*Pasar a bytes los datos == true*/
-            Array.Copy(datos, datosBytes, 0x20);
+            new BitArray(datos).CopyTo(datosBytes, 0);
             /*Incluimos los datos de la tarjeta en la trama completa*/
             for (int i = 0; i < 4; i++)
             {
@@ -661,14 +668,15 @@ namespace TarjetaAdquisicionPic
         {
             byte[] data = new byte[LENG];
             // Only the first four of the eight ipPic bytes form the dotted address. With the
-            // constructor that takes no IP, ipPic stays all zeros.
-            String ip = ipPic[0] + "." + ipPic[1] + "." + ipPic[2] + "." + ipPic[3];
-            // The local socket binds to the same port number it connects to, so the PC side and
-            // the board both use PUERTOREMOTO. Binding fails if that port is already taken on this
-            // machine.
-            cliente = new UdpClient(PUERTOREMOTO);
+            // constructor that takes no IP, the board's default address is read from the "IpPic"
+            // setting.
+            String ip = ipFija ? ipPic[0] + "." + ipPic[1] + "." + ipPic[2] + "." + ipPic[3] : ConfigurationManager.AppSettings["IpPic"];
             try
             {
+                // The local socket binds to the same port number it connects to, so the PC side
+                // and the board both use PUERTOREMOTO. Binding fails if that port is already taken
+                // on this machine.
+                cliente = new UdpClient(PUERTOREMOTO);
                 /*Conectamos al cliente*/
                 cliente.Connect(ip, PUERTOREMOTO);
                 /* El punto final del servidor, se conforma de la ip y del puerto*/
