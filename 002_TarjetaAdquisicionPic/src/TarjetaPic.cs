@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Text;
 using System.IO.Ports;
 using System.Threading;
@@ -163,6 +164,7 @@ namespace TarjetaAdquisicionPic
             {
                 // Every failure, including the bad speed above, is rethrown with this single
                 // message and the original exception is dropped.
+                sp.Close();
                 throw new Exception("Error al intentar establecer medio");
             }
         }
@@ -229,6 +231,7 @@ namespace TarjetaAdquisicionPic
                         catch
                         {
                             MessageBox.Show("Error en la apertura del Puerto COM", "Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            throw;
                         }
                     }
                     break;
@@ -237,10 +240,14 @@ namespace TarjetaAdquisicionPic
                     try
                     {
                         // The receive loop blocks forever, so it runs on its own thread; cliente
-                        // is assigned inside that thread and may still be null when a send follows
-                        // right away.
+                        // is assigned inside that thread, so wait for it before a send follows.
                         ThreadCliente = new Thread(new ThreadStart(start_Cliente));
+                        ThreadCliente.IsBackground = true;
                         ThreadCliente.Start();
+                        while (ThreadCliente.IsAlive && (cliente == null || cliente.Client == null || !cliente.Client.Connected))
+                        {
+                            Thread.Sleep(1);
+                        }
                     }
                     catch
                     {
@@ -275,9 +282,9 @@ namespace TarjetaAdquisicionPic
                     {
                         if (ThreadCliente.IsAlive)
                         {
-                            // Interrupt alone does not wake a blocking UDP Receive; closing the
-                            // client is what makes Receive throw and lets the loop exit.
-                            ThreadCliente.Interrupt();
+                            // Abort ends the blocking Receive through the ThreadAbortException
+                            // catch of start_Cliente, so a normal stop shows no error.
+                            ThreadCliente.Abort();
                             cliente.Close();
                         }
                         else if (!ThreadCliente.IsAlive)
@@ -381,9 +388,7 @@ namespace TarjetaAdquisicionPic
          */
         private void enviarRead()
         {
-            // Header bytes are fixed at 0x01 instead of using idPic and idPc, so this reaches only
-            // a board with id 1 from PC id 1.
-            byte[] trama = new byte[] { 0x01, 0x01, 0x01, READ_IN, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
+            byte[] trama = new byte[] { idPic, idPc, 0x01, READ_IN, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
             switch (medioTrasmision)
             {
                 case SERIE:
@@ -438,12 +443,13 @@ namespace TarjetaAdquisicionPic
         private void start_Cliente()
         {
             byte[] tramaR = new byte[LENG];
-            string ip = ipPic[0] + "." + ipPic[1] + "." + ipPic[2] + "." + ipPic[3];
-            // Binds the local socket to the same port number as the board, so only one instance
-            // can run on this machine at a time.
-            cliente = new UdpClient(PUERTOREMOTO);
+            // Without a fixed address, the board's default address is read from the "IpPic" setting.
+            string ip = ipFija ? ipPic[0] + "." + ipPic[1] + "." + ipPic[2] + "." + ipPic[3] : ConfigurationManager.AppSettings["IpPic"];
             try
             {
+                // Binds the local socket to the same port number as the board, so only one
+                // instance can run on this machine at a time.
+                cliente = new UdpClient(PUERTOREMOTO);
                 cliente.Connect(ip, PUERTOREMOTO);
                 // Receive overwrites this endpoint with the actual sender on each datagram.
                 IPEndPoint remote = new IPEndPoint(IPAddress.Parse(ip), PUERTOREMOTO);
@@ -460,8 +466,7 @@ namespace TarjetaAdquisicionPic
             }
             catch (ThreadAbortException)
             {
-                // Only reached if the thread is aborted; a close from Desconectar arrives as a
-                // SocketException and goes to the general catch, showing the error box.
+                // Reached when Desconectar aborts the thread.
                 cliente.Close();
                 ThreadCliente.Abort();
             }
