@@ -204,8 +204,8 @@ namespace WindowsFormsApplication1
         public byte[] puertas = new byte[8];      // vector para el estado de los puertos de entrada
         public bool flag_EventoCambioEntrada = false; //indica que ha ocurrido un evento de cambio
         /// <summary>
-        /// Null until Establecer Modo builds it. Only ConectarPic_Click, ActualizarEstado_Click and
-        /// Form1_FormClosing guard against that.
+        /// Null until Establecer Modo builds it. Only ConectarPic_Click, ActualizarEstado_Click,
+        /// button1_Click and Form1_FormClosing guard against that.
         /// </summary>
         public TarjetaPic DAQ;                        // clase tarjeta pic
 
